@@ -22,4 +22,10 @@ namespace MInsetBlock.My {
         public MyComputer() {
         }
     }
+    
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [GeneratedCode("MyTemplate", "8.0.0.0")]
+    internal static class MyProject {
+        internal static MyApplication Application { get; } = new MyApplication();
+    }
 }
