@@ -19,8 +19,7 @@ namespace MInsetBlock
         public void Initialize()
         {
             Document doc1 = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-String newLine = "\r\n", loaded = $"{newLine}多重引用匿名块_ForAutoCAD2010加载成功。", encryptCmd = $"{newLine}命令: TcJiaMi", decryptCmd = $"{newLine}命令: TcJieMi", moreInfo = $"{newLine}更多AutoCAD插件请访问www.cadplugins.example", tail = $"{newLine}";
-doc1.Editor.WriteMessage($"{loaded}{encryptCmd}{decryptCmd}{moreInfo}{tail}");
+            doc1.Editor.WriteMessage("\r\n多重引用匿名块_ForAutoCAD2010加载成功。\r\n命令: TcJiaMi\r\n命令: TcJieMi\r\n更多AutoCAD插件请访问www.cadplugins.example\r\n");
         }
         public void Terminate()
         {
